@@ -1,0 +1,6 @@
+namespace GreenshotOfficePlugin {
+	public enum EmailFormat {
+		Text,
+		HTML
+	}
+}
