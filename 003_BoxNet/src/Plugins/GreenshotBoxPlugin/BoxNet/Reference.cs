@@ -397,4 +397,246 @@ namespace GreenshotBoxPlugin.BoxNet {
         [return: System.ServiceModel.MessageParameterAttribute(Name="status")]
         string toggle_folder_email(out string upload_email, string api_key, string auth_token, long folder_id, bool enable);
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPUser {
+        
+        /// <remarks/>
+        public string login { get; set; }
+        
+        /// <remarks/>
+        public string email { get; set; }
+        
+        /// <remarks/>
+        public int access_id { get; set; }
+        
+        /// <remarks/>
+        public int user_id { get; set; }
+        
+        /// <remarks/>
+        public long space_amount { get; set; }
+        
+        /// <remarks/>
+        public long space_used { get; set; }
+        
+        /// <remarks/>
+        public long max_upload_size { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPFolder {
+        
+        /// <remarks/>
+        public long folder_id { get; set; }
+        
+        /// <remarks/>
+        public string folder_name { get; set; }
+        
+        /// <remarks/>
+        public long folder_type_id { get; set; }
+        
+        /// <remarks/>
+        public int user_id { get; set; }
+        
+        /// <remarks/>
+        public string path { get; set; }
+        
+        /// <remarks/>
+        public int shared { get; set; }
+        
+        /// <remarks/>
+        public string public_name { get; set; }
+        
+        /// <remarks/>
+        public string password { get; set; }
+        
+        /// <remarks/>
+        public long parent_folder_id { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPFileInfo {
+        
+        /// <remarks/>
+        public long file_id { get; set; }
+        
+        /// <remarks/>
+        public string file_name { get; set; }
+        
+        /// <remarks/>
+        public long folder_id { get; set; }
+        
+        /// <remarks/>
+        public long shared { get; set; }
+        
+        /// <remarks/>
+        public string public_name { get; set; }
+        
+        /// <remarks/>
+        public long size { get; set; }
+        
+        /// <remarks/>
+        public string description { get; set; }
+        
+        /// <remarks/>
+        public string sha1 { get; set; }
+        
+        /// <remarks/>
+        public long created { get; set; }
+        
+        /// <remarks/>
+        public long updated { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPSearchResultItem {
+        
+        /// <remarks/>
+        public string name { get; set; }
+        
+        /// <remarks/>
+        public long id { get; set; }
+        
+        /// <remarks/>
+        public string description { get; set; }
+        
+        /// <remarks/>
+        public string folder_path { get; set; }
+        
+        /// <remarks/>
+        public string thumbnail { get; set; }
+        
+        /// <remarks/>
+        public string parent_id { get; set; }
+        
+        /// <remarks/>
+        public SOAPSearchMatchType match_type { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPSearchMatchType {
+        
+        /// <remarks/>
+        public string collaborator { get; set; }
+        
+        /// <remarks/>
+        public string name { get; set; }
+        
+        /// <remarks/>
+        public string description { get; set; }
+        
+        /// <remarks/>
+        public string search_text { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPComment {
+        
+        /// <remarks/>
+        public long comment_id { get; set; }
+        
+        /// <remarks/>
+        public string message { get; set; }
+        
+        /// <remarks/>
+        public string user_name { get; set; }
+        
+        /// <remarks/>
+        public long user_id { get; set; }
+        
+        /// <remarks/>
+        public long created { get; set; }
+        
+        /// <remarks/>
+        public string avatar_url { get; set; }
+        
+        /// <remarks/>
+        public SOAPComment[] reply_comments { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPVersion {
+        
+        /// <remarks/>
+        public long version_id { get; set; }
+        
+        /// <remarks/>
+        public string author { get; set; }
+        
+        /// <remarks/>
+        public long updated { get; set; }
+        
+        /// <remarks/>
+        public long size { get; set; }
+        
+        /// <remarks/>
+        public string sha1 { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPCollaboration {
+        
+        /// <remarks/>
+        public long id { get; set; }
+        
+        /// <remarks/>
+        public string item_role_name { get; set; }
+        
+        /// <remarks/>
+        public string status { get; set; }
+        
+        /// <remarks/>
+        public string item_type { get; set; }
+        
+        /// <remarks/>
+        public long item_id { get; set; }
+        
+        /// <remarks/>
+        public string item_name { get; set; }
+        
+        /// <remarks/>
+        public long item_user_id { get; set; }
+        
+        /// <remarks/>
+        public string item_user_name { get; set; }
+        
+        /// <remarks/>
+        public long user_id { get; set; }
+        
+        /// <remarks/>
+        public string name { get; set; }
+        
+        /// <remarks/>
+        public string email { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPCollaborationLink {
+        
+        /// <remarks/>
+        public string role_name { get; set; }
+        
+        /// <remarks/>
+        public string url { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:boxnet")]
+    public partial class SOAPItemRole {
+        
+        /// <remarks/>
+        public string name { get; set; }
+        
+        /// <remarks/>
+        public string item_permissions { get; set; }
+    }
 }

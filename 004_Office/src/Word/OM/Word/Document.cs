@@ -15,4 +15,9 @@ namespace Microsoft.Office.Interop.Word
         [return: MarshalAs(UnmanagedType.Interface)]
         Document Add([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Template, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object NewTemplate, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object DocumentType, [MarshalAs(UnmanagedType.Struct), In, Optional] ref object Visible);
     }
+
+    [ComImport, TypeIdentifier, Guid("0002096B-0000-0000-C000-000000000046")]
+    public interface Document : _Document
+    {
+    }
 }
