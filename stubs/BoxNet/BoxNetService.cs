@@ -63,7 +63,7 @@ namespace BoxNetStandIn
             {
                 var bytes = File.ReadAllBytes(path);
                 var file = Add(account.Root, Path.GetFileName(path), false);
-                file.Versions.Add(new SOAPVersion { version_id = ++lastId, author = login, updated = file.Updated, size = bytes.Length, sha1 = Convert.ToHexString(SHA1.HashData(bytes)).ToLowerInvariant() });
+                file.Versions.Add(new SOAPVersion { version_id = ++lastId, author = login, updated = file.Updated, size = bytes.Length, sha1 = Convert.ToHexStringLower(SHA1.HashData(bytes)) });
             }
         }
 
