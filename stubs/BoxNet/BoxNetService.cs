@@ -18,7 +18,7 @@ namespace BoxNetStandIn
         class Account
         {
             public int Id;
-            public string Login, Password;
+            public string Login;
             public Item Root;
             public List<string> Friends = new List<string>();
         }
@@ -37,6 +37,7 @@ namespace BoxNetStandIn
             public List<SOAPCollaboration> Collaborations = new List<SOAPCollaboration>();
             public long Size => IsFolder ? Children.Sum(c => c.Size) : Versions[0].size;
             public string Target => IsFolder ? "folder" : "file";
+            public int Shared => PublicName == null ? 0 : 1;
         }
 
         class Update
@@ -58,7 +59,7 @@ namespace BoxNetStandIn
         public BoxNetService(string url, string login, IEnumerable<string> files)
         {
             this.url = url;
-            var account = NewAccount(login, "");
+            var account = NewAccount(login);
             foreach (var path in files)
             {
                 var bytes = File.ReadAllBytes(path);
@@ -73,9 +74,9 @@ namespace BoxNetStandIn
 
         static bool IsEmail(string login) => login != null && Regex.IsMatch(login, @"^[^@\s]+@[^@\s]+$");
 
-        Account NewAccount(string login, string password)
+        Account NewAccount(string login)
         {
-            var account = new Account { Id = accounts.Count == 0 ? 1 : (int)++lastId, Login = login, Password = password };
+            var account = new Account { Id = accounts.Count == 0 ? 1 : (int)++lastId, Login = login };
             account.Root = new Item { Id = accounts.Count == 0 ? 0 : ++lastId, IsFolder = true, Name = "", Owner = account, Created = Now, Updated = Now };
             items[account.Root.Id] = account.Root;
             accounts.Add(account);
@@ -133,24 +134,24 @@ namespace BoxNetStandIn
 
         static SOAPFolder Folder(Item folder) => new SOAPFolder
         {
-            folder_id = folder.Id, folder_name = folder.Name, user_id = folder.Owner.Id, path = PathOf(folder), shared = folder.PublicName == null ? 0 : 1,
+            folder_id = folder.Id, folder_name = folder.Name, user_id = folder.Owner.Id, path = PathOf(folder), shared = folder.Shared,
             public_name = folder.PublicName, password = folder.Password, parent_folder_id = folder.Parent?.Id ?? 0
         };
 
         static SOAPFileInfo Info(Item file) => new SOAPFileInfo
         {
-            file_id = file.Id, file_name = file.Name, folder_id = file.Parent.Id, shared = file.PublicName == null ? 0 : 1, public_name = file.PublicName,
+            file_id = file.Id, file_name = file.Name, folder_id = file.Parent.Id, shared = file.Shared, public_name = file.PublicName,
             size = file.Size, description = file.Description, sha1 = file.Versions[0].sha1, created = file.Created, updated = file.Updated
         };
 
         static byte[] Xml(XElement element) => System.Text.Encoding.UTF8.GetBytes(element.ToString(SaveOptions.DisableFormatting));
 
-        static XElement Tree(Item folder, string[] options, bool expand = true) => new XElement(folder.Target,
-            new XAttribute("id", folder.Id), new XAttribute("name", folder.Name), new XAttribute("description", folder.Description),
-            new XAttribute("shared", folder.PublicName == null ? 0 : 1), new XAttribute("created", folder.Created), new XAttribute("updated", folder.Updated),
-            folder.IsFolder ? null : new[] { new XAttribute("size", folder.Size), new XAttribute("sha1", folder.Versions[0].sha1) },
-            folder.IsFolder && expand ? new XElement("folders", folder.Children.Where(c => c.IsFolder).Select(c => Tree(c, options, !options.Contains("onelevel")))) : null,
-            folder.IsFolder && expand && !options.Contains("nofiles") ? new XElement("files", folder.Children.Where(c => !c.IsFolder).Select(c => Tree(c, options))) : null);
+        static XElement Tree(Item item, string[] options, bool expand = true) => new XElement(item.Target,
+            new XAttribute("id", item.Id), new XAttribute("name", item.Name), new XAttribute("description", item.Description),
+            new XAttribute("shared", item.Shared), new XAttribute("created", item.Created), new XAttribute("updated", item.Updated),
+            item.IsFolder ? null : new[] { new XAttribute("size", item.Size), new XAttribute("sha1", item.Versions[0].sha1) },
+            item.IsFolder && expand ? new XElement("folders", item.Children.Where(c => c.IsFolder).Select(c => Tree(c, options, !options.Contains("onelevel")))) : null,
+            item.IsFolder && expand && !options.Contains("nofiles") ? new XElement("files", item.Children.Where(c => !c.IsFolder).Select(c => Tree(c, options))) : null);
 
         Item Copy(Item item, Item into)
         {
@@ -173,7 +174,7 @@ namespace BoxNetStandIn
         void Befriend(Account account, IEnumerable<string> emails) =>
             account.Friends.AddRange(emails.Except(account.Friends).ToList());
 
-        SOAPCollaboration Invite(Item item, string email, string item_role_name)
+        void Invite(Item item, string email, string item_role_name)
         {
             var user = accounts.FirstOrDefault(a => a.Login == email);
             var collaboration = new SOAPCollaboration
@@ -182,7 +183,6 @@ namespace BoxNetStandIn
                 item_user_id = item.Owner.Id, item_user_name = item.Owner.Login, user_id = user?.Id ?? 0, name = email.Split('@')[0], email = email
             };
             item.Collaborations.Add(collaboration);
-            return collaboration;
         }
 
         SOAPCollaborationLink Link(Item item) =>
@@ -225,7 +225,7 @@ namespace BoxNetStandIn
             var status = verify_registration_email(api_key, login);
             if (status != "email_ok")
                 return status;
-            var account = NewAccount(login, password);
+            var account = NewAccount(login);
             tokens[auth_token = NewToken()] = account;
             user = User(account);
             return "successful_register";
