@@ -19,6 +19,7 @@ namespace BoxNetStandIn
         static readonly XNamespace Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Encoding = "http://schemas.xmlsoap.org/soap/encoding/";
         static readonly XNamespace Box = "urn:boxnet";
+        const string XmlSchema = "http://www.w3.org/2001/XMLSchema";
         readonly HttpListener listener = new HttpListener();
         readonly boxnetPort service;
 
@@ -70,8 +71,6 @@ namespace BoxNetStandIn
                 context.Response.Close();
             }
         }
-
-        const string XmlSchema = "http://www.w3.org/2001/XMLSchema";
 
         XElement Answer(XDocument request)
         {
